@@ -1,0 +1,252 @@
+using System;
+using System.Collections.Generic;
+
+using ToolsNUtils.AgLight.Misc;
+
+namespace ToolsNUtils.AgLight.Maths
+{
+    public class Numerics
+    {
+        /// <summary>
+        /// Round to 2dp precision
+        /// </summary>
+        public static decimal RoundPrecision(decimal a_dVal2bRounded)
+        {
+            // decimal.Round with no mode rounds to even, so 2.345 becomes 2.34 and 2.355 becomes
+            // 2.36.
+            var decVal = decimal.Round(a_dVal2bRounded, 2);
+            return decVal;
+        }
+        /// <summary>
+        /// Greatest Common Divisor of 2 integers
+        /// (recursive)
+        /// </summary>
+        public static int GCD(int a_numerator, int a_denominator)
+        {
+            // Euclid's algorithm: GCD(12, 18) calls GCD(18, 12), then GCD(12, 6), then GCD(6, 0),
+            // which returns 6.
+            if (a_denominator == 0)
+            {
+                return a_numerator;
+            }
+            else
+            {
+                int remainder = a_numerator % a_denominator;
+                int result = GCD(a_denominator, remainder);
+                return result;
+            }
+        }
+
+
+        /// <summary>
+        /// Least Common Multiple of 2 integers
+        /// </summary>
+        public static int LCM(int a, int b)
+        {
+            // The product a*b is computed before the division, so large inputs can overflow int;
+            // when both inputs are zero, GCD returns 0 and this divides by zero.
+            return (a * b) / GCD(a, b);
+        }
+
+
+        /// <summary>
+        /// Factorial of a integer
+        /// (recursive)
+        /// </summary>
+        public static long Factorial(int n)
+        {
+            long result = 1;
+            // Zero and negative n return 1.
+            if (n <= 1)//1st condition
+            {
+                return result;
+            }
+
+            // n * Factorial(n - 1) is long arithmetic, so the result stays exact only while it
+            // fits in a long.
+            result = n * Factorial(n - 1);
+            return result;
+        }
+
+
+        /// <summary>
+        /// Evaluates if a number is even or odd
+        /// </summary>
+        public static bool IsEven(long n)
+        {
+            if (n % 2 == 0)
+                return true;
+            else
+                return false;
+        }
+
+
+        /// <summary>
+        /// Returns all the prime numbers between range 1 to 'num'
+        /// </summary>
+        public static List<int> PrimesUpto(long num)
+        {
+            List<int> number = new List<int>();
+            // Index k stands for the number k+1, so the array covers 1 to num.
+            bool[] isPrime = new bool[num];
+
+            ArrayUtils<bool>.Fill(isPrime, true);
+
+            for (long i = 2; i <= isPrime.Length; i++)
+            {
+                long n = i;//2
+
+                // Marks multiples i*n starting at i*i, so each smaller multiple has already been
+                // marked by a smaller factor.
+                while ((n * i) <= isPrime.Length)
+                {
+                    try
+                    {
+                        isPrime[(i * n) - 1] = false;
+                    }
+                    catch (Exception)
+                    {
+                    }
+                    n++;
+                }
+            }
+
+            // Starts at index 1 so that 1 is never reported as prime; the first entry is 2.
+            for (int i = 1; i < isPrime.Length; i++)
+            {
+                if (isPrime[i] == true)
+                {
+                    number.Add(i + 1);
+                }
+            }
+
+
+            return number;
+
+
+        }
+
+        /// <summary>
+        /// Returns True/False if a number is Prime or not
+        /// </summary>
+        public static bool IsNumberPrime(long number)
+        {
+            bool isPrime = false;
+            int i = 0;
+
+            // Apart from 2, only odd numbers are tested. The odd divisors up to number are
+            // counted, and the loop stops once a third divisor is found.
+            if (number == 2)
+            {
+                isPrime = true;
+            }
+            else
+                if (IsEven(number) == false)
+                {
+                    for (int j = 1; j <= number; j += 2)
+                    {
+                        if (number % j == 0)
+                        {
+                            i++;
+                            if (i > 2)
+                                break;
+                        }
+
+                        // Exactly two divisors (1 and the number itself) means the number is
+                        // prime.
+                        if (i == 2 && (j == 1 || j == number))
+                        {
+                            isPrime = true;
+                        }
+
+
+                    }
+                }
+
+            return isPrime;
+        }
+
+
+        /// <summary>
+        /// Square of a integer 
+        /// </summary>
+        public static long Square(long num)
+        {
+            return (num * num);
+        }
+
+        /// <summary>
+        /// Returns the number of bits set for an Int32
+        /// </summary>
+        public static int BitsSet(int number)
+        {
+            int bitsSet = 0;
+            int n = 0;
+            // Reads the low bit each pass by dividing by 2, e.g. 5 gives bits 1, 0, 1, so 3 bits
+            // are set. Negative input returns 0.
+            while (number >= 1)
+            {
+                n = number % 2;//2
+                number = number / 2;//1
+                if (n == 1)
+                    bitsSet++;
+            }
+
+            return bitsSet;
+        }
+
+
+
+        /// <summary>
+        /// Returns an array of random RGB colors
+        /// </summary>
+        public static int[] RandomRGB()
+        {
+            int[] colors = new int[3];
+            // A new Random is created on every call, so calls made close together can return the
+            // same colours.
+            Random rand = new Random();
+            colors[0] = rand.Next(0, 256);//R
+            colors[1] = rand.Next(0, 256);//G
+            colors[2] = rand.Next(0, 256);//B
+
+            return colors;
+        }
+
+
+
+        public static long NewGCD(long x, long y)
+        {
+            if (y == 0)
+                return x;
+            else
+                return NewGCD(y, x % y);
+        }
+
+
+        /// <summary>
+        /// Convert decimal/float to fraction (NOT MIXED) 
+        /// </summary>
+        public static string FractionString(decimal val)
+        {
+            // Splits the decimal's string form at the point, e.g. 0.75 gives "0" and "75", which
+            // becomes 75/100 and then 3/4.
+            string[] parts = val.ToString().Split(new char[] { '.' });
+            if (parts.Length < 2)
+                return (val.ToString() + "/1");
+            long b = 0;
+            long n;
+            long d;
+            long GCD;
+            // Trailing zeros are removed so that 0.50 uses a denominator of 10, not 100.
+            parts[1] = parts[1].TrimEnd(new char[] { '0' });
+            b = (int)Math.Pow(10.0, (double)parts[1].Length);
+            n = (long)(val * (decimal)b);
+            d = b;
+            GCD = NewGCD(n, d);
+            n = n / GCD;
+            d = d / GCD;
+            return (n.ToString() + "/" + d.ToString());
+        }
+    }
+}
