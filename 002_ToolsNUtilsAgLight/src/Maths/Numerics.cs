@@ -182,7 +182,7 @@ namespace ToolsNUtils.AgLight.Maths
         {
             int bitsSet = 0;
             int n = 0;
-            // Reads the low bit each pass by dividing by 2, e.g. 5 gives bits 1, 0, 1, so 3 bits
+            // Reads the low bit each pass by dividing by 2, e.g. 5 gives bits 1, 0, 1, so 2 bits
             // are set. Negative input returns 0.
             while (number >= 1)
             {

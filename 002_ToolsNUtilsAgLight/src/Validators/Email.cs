@@ -6,7 +6,7 @@ namespace ToolsNUtils.AgLight.Validators
     public class Email
     {
         /// <summary>
-        /// The domain argument is not used in the match; the domain is fixed by the pattern.
+        /// The address must end in '@' followed by the given domain.
         /// </summary>
         public static bool IsValidEmail(string email, string domain = "gmail.com")
         {
@@ -14,7 +14,7 @@ namespace ToolsNUtils.AgLight.Validators
             // Lower-casing happens before the blank check, so a null email throws at this line.
             email = email.ToLower();
             // The local part must contain at least one '.' or '-' between runs of alphanumerics.
-            string exp = @"^[a-zA-Z0-9]{1,}((\.|-)[a-zA-Z0-9]{1,})+[@]{1}(sampleagency.example)$";
+            string exp = @"^[a-zA-Z0-9]{1,}((\.|-)[a-zA-Z0-9]{1,})+[@]{1}(" + Regex.Escape(domain) + ")$";
 
             if (!String.IsNullOrWhiteSpace(email))
             {
