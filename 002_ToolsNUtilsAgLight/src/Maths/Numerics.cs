@@ -57,7 +57,7 @@ namespace ToolsNUtils.AgLight.Maths
         {
             long result = 1;
             // Zero and negative n return 1.
-            if (n <= 1)//1st condition
+            if (n <= 1)
             {
                 return result;
             }
@@ -94,7 +94,7 @@ namespace ToolsNUtils.AgLight.Maths
 
             for (long i = 2; i <= isPrime.Length; i++)
             {
-                long n = i;//2
+                long n = i;
 
                 // Marks multiples i*n starting at i*i, so each smaller multiple has already been
                 // marked by a smaller factor.
@@ -186,8 +186,8 @@ namespace ToolsNUtils.AgLight.Maths
             // are set. Negative input returns 0.
             while (number >= 1)
             {
-                n = number % 2;//2
-                number = number / 2;//1
+                n = number % 2;
+                number = number / 2;
                 if (n == 1)
                     bitsSet++;
             }
