@@ -86,7 +86,7 @@ namespace ToolsNUtils.AgLight.Maths
         /// </summary>
         public static List<int> PrimesUpto(long num)
         {
-            List<int> number = new List<int>();
+            List<int> primes = new List<int>();
             // Index k stands for the number k+1, so the array covers 1 to num.
             bool[] isPrime = new bool[num];
 
@@ -116,12 +116,12 @@ namespace ToolsNUtils.AgLight.Maths
             {
                 if (isPrime[i] == true)
                 {
-                    number.Add(i + 1);
+                    primes.Add(i + 1);
                 }
             }
 
 
-            return number;
+            return primes;
 
 
         }
@@ -132,7 +132,7 @@ namespace ToolsNUtils.AgLight.Maths
         public static bool IsNumberPrime(long number)
         {
             bool isPrime = false;
-            int i = 0;
+            int divisors = 0;
 
             // Apart from 2, only odd numbers are tested. The odd divisors up to number are
             // counted, and the loop stops once a third divisor is found.
@@ -147,14 +147,14 @@ namespace ToolsNUtils.AgLight.Maths
                     {
                         if (number % j == 0)
                         {
-                            i++;
-                            if (i > 2)
+                            divisors++;
+                            if (divisors > 2)
                                 break;
                         }
 
                         // Exactly two divisors (1 and the number itself) means the number is
                         // prime.
-                        if (i == 2 && (j == 1 || j == number))
+                        if (divisors == 2 && (j == 1 || j == number))
                         {
                             isPrime = true;
                         }
@@ -181,14 +181,14 @@ namespace ToolsNUtils.AgLight.Maths
         public static int BitsSet(int number)
         {
             int bitsSet = 0;
-            int n = 0;
+            int bit = 0;
             // Reads the low bit each pass by dividing by 2, e.g. 5 gives bits 1, 0, 1, so 2 bits
             // are set. Negative input returns 0.
             while (number >= 1)
             {
-                n = number % 2;
+                bit = number % 2;
                 number = number / 2;
-                if (n == 1)
+                if (bit == 1)
                     bitsSet++;
             }
 
@@ -237,15 +237,15 @@ namespace ToolsNUtils.AgLight.Maths
             long b = 0;
             long n;
             long d;
-            long GCD;
+            long gcd;
             // Trailing zeros are removed so that 0.50 uses a denominator of 10, not 100.
             parts[1] = parts[1].TrimEnd(new char[] { '0' });
             b = (int)Math.Pow(10.0, (double)parts[1].Length);
             n = (long)(val * (decimal)b);
             d = b;
-            GCD = NewGCD(n, d);
-            n = n / GCD;
-            d = d / GCD;
+            gcd = NewGCD(n, d);
+            n = n / gcd;
+            d = d / gcd;
             return (n.ToString() + "/" + d.ToString());
         }
     }
