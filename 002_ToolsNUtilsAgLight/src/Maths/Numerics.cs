@@ -14,8 +14,7 @@ namespace ToolsNUtils.AgLight.Maths
         {
             // decimal.Round with no mode rounds to even, so 2.345 becomes 2.34 and 2.355 becomes
             // 2.36.
-            var decVal = decimal.Round(a_dVal2bRounded, 2);
-            return decVal;
+            return decimal.Round(a_dVal2bRounded, 2);
         }
         /// <summary>
         /// Greatest Common Divisor of 2 integers
@@ -32,8 +31,7 @@ namespace ToolsNUtils.AgLight.Maths
             else
             {
                 int remainder = a_numerator % a_denominator;
-                int result = GCD(a_denominator, remainder);
-                return result;
+                return GCD(a_denominator, remainder);
             }
         }
 
@@ -114,7 +112,7 @@ namespace ToolsNUtils.AgLight.Maths
             // Starts at index 1 so that 1 is never reported as prime; the first entry is 2.
             for (int i = 1; i < isPrime.Length; i++)
             {
-                if (isPrime[i] == true)
+                if (isPrime[i])
                 {
                     primes.Add(i + 1);
                 }
@@ -141,7 +139,7 @@ namespace ToolsNUtils.AgLight.Maths
                 isPrime = true;
             }
             else
-                if (IsEven(number) == false)
+                if (!IsEven(number))
                 {
                     for (int j = 1; j <= number; j += 2)
                     {
@@ -240,8 +238,8 @@ namespace ToolsNUtils.AgLight.Maths
             long gcd;
             // Trailing zeros are removed so that 0.50 uses a denominator of 10, not 100.
             parts[1] = parts[1].TrimEnd(new char[] { '0' });
-            b = (int)Math.Pow(10.0, (double)parts[1].Length);
-            n = (long)(val * (decimal)b);
+            b = (int)Math.Pow(10.0, parts[1].Length);
+            n = (long)(val * b);
             d = b;
             gcd = NewGCD(n, d);
             n = n / gcd;
