@@ -25,23 +25,20 @@ namespace ToolsNUtils.AgLight.Converters
         {
             // ToString() includes the '-' sign, so for a negative number the loop never runs and
             // the result is empty.
-            int[] intarr = new int[number.ToString().Length];
-
             List<int> intlist = new List<int>();
-            int i = 0;
+            int digit = 0;
             int length = number.ToString().Length;
             while (number >= 0 && length > 0)
             {
                 // Takes the leading digit each pass, e.g. 507 gives 5, then 0, then 7.
-                i = number / (int)Math.Pow(10, (length - 1));
+                digit = number / (int)Math.Pow(10, (length - 1));
                 number = number % (int)Math.Pow(10, (length - 1));
                 length--;
 
-                intlist.Add(i);
+                intlist.Add(digit);
             }
 
-            intarr = intlist.ToArray();
-            return intarr;
+            return intlist.ToArray();
         }
 
 
@@ -70,7 +67,7 @@ namespace ToolsNUtils.AgLight.Converters
             {
                 if (hexdecimals.Keys.Contains(dec))
                 {
-                    hexnumber = hexdecimals[dec].ToString();
+                    hexnumber = hexdecimals[dec];
                 }
                 else
                 {
@@ -82,7 +79,7 @@ namespace ToolsNUtils.AgLight.Converters
                         dec = dec / 16;
 
                         if (rem >= 10)
-                            hexnumber = hexdecimals[rem].ToString() + hexnumber;
+                            hexnumber = hexdecimals[rem] + hexnumber;
                         else
                             hexnumber = rem.ToString() + hexnumber;
                     }
