@@ -211,7 +211,7 @@ namespace SimpleTabDelimitedDataImporter.Controls
 
             // Choosing the "PleaseSelect" entry, compared case-insensitively, stores -1 to mark
             // the expected column as unmapped.
-            if ((excelColumnDropdown.SelectedValue).ToString().ToLower() != Resource.ResourceManager.GetString("PleaseSelect").ToLower())
+            if (excelColumnDropdown.SelectedValue.ToString().ToLower() != Resource.ResourceManager.GetString("PleaseSelect").ToLower())
             {
                 columnToIndexMapping.MapColumnToIndex(expectedColumn, excelColumnDropdown.SelectedIndex);
             }

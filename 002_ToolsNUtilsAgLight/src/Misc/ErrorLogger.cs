@@ -5,14 +5,14 @@ namespace ToolsNUtils.AgLight.Misc
 {
     public class ErrorLogger
     {
-        private static string logpath;
+        private static string logFolder;
 
         static string defaultfilename = "err.txt";
 
         public static string LogFolder
         {
-            get { return ErrorLogger.logpath; }
-            set { ErrorLogger.logpath = value; }
+            get { return ErrorLogger.logFolder; }
+            set { ErrorLogger.logFolder = value; }
         }
 
         public ErrorLogger() { }
@@ -21,7 +21,7 @@ namespace ToolsNUtils.AgLight.Misc
         {
             // The file name is appended directly to LogFolder with no separator, so LogFolder must
             // end with its own path separator; each call appends to the same file.
-            StreamWriter sw = new StreamWriter(logpath + defaultfilename, true);
+            StreamWriter sw = new StreamWriter(logFolder + defaultfilename, true);
             sw.WriteLine(DateTime.Now);
             sw.WriteLine("-----------------------------------------");
             sw.WriteLine(errmsg);

@@ -61,7 +61,7 @@ namespace ToolsNUtils.AgLight.Misc
                 w2.Add(word2.Substring(i, 2));
             }
             List<string> common = w1.Intersect(w2).ToList();
-            double score = ((double)2.0 * common.Count) / (w1.Count + w2.Count);
+            double score = 2.0 * common.Count / (w1.Count + w2.Count);
             return score;
         }
 
