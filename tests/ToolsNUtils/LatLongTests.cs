@@ -1,3 +1,4 @@
+using System.Globalization;
 using ToolsNUtils.AgLight.Validators;
 using Xunit;
 
@@ -17,6 +18,21 @@ namespace SimpleTabDelimitedDataImporter.Tests.ToolsNUtils
         public void CoordinatesNeedADecimalPoint()
         {
             Assert.False(LatLong.IsValidLatLong("45", "90.0"));
+        }
+
+        [Fact]
+        public void DottedCoordinatesAreValidUnderACommaCulture()
+        {
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.True(LatLong.IsValidLatLong("45.5", "100.25"));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
     }
 }

@@ -1,3 +1,4 @@
+using System.Globalization;
 using ToolsNUtils.AgLight.Maths;
 using Xunit;
 
@@ -55,6 +56,22 @@ namespace SimpleTabDelimitedDataImporter.Tests.ToolsNUtils
             Assert.Equal("3/4", Numerics.FractionString(0.75m));
             Assert.Equal("1/2", Numerics.FractionString(0.50m));
             Assert.Equal("3/1", Numerics.FractionString(3m));
+            Assert.Equal("1234567891/10000000000", Numerics.FractionString(0.1234567891m));
+        }
+
+        [Fact]
+        public void FractionStringDoesNotDependOnTheCulture()
+        {
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal("3/4", Numerics.FractionString(0.75m));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
     }
 }

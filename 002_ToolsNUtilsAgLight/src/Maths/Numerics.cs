@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 using ToolsNUtils.AgLight.Misc;
 
@@ -41,9 +42,13 @@ namespace ToolsNUtils.AgLight.Maths
         /// </summary>
         public static int LCM(int a, int b)
         {
-            // The product a*b is computed before the division, so large inputs can overflow int;
-            // when both inputs are zero, GCD returns 0 and this divides by zero.
-            return (a * b) / GCD(a, b);
+            // Dividing before multiplying keeps the result from overflowing while it fits an int;
+            // when both inputs are zero, GCD returns 0, so the LCM is 0.
+            if (a == 0 && b == 0)
+            {
+                return 0;
+            }
+            return a / GCD(a, b) * b;
         }
 
 
@@ -141,7 +146,7 @@ namespace ToolsNUtils.AgLight.Maths
             else
                 if (!IsEven(number))
                 {
-                    for (int j = 1; j <= number; j += 2)
+                    for (long j = 1; j <= number; j += 2)
                     {
                         if (number % j == 0)
                         {
@@ -181,11 +186,12 @@ namespace ToolsNUtils.AgLight.Maths
             int bitsSet = 0;
             int bit = 0;
             // Reads the low bit each pass by dividing by 2, e.g. 5 gives bits 1, 0, 1, so 2 bits
-            // are set. Negative input returns 0.
-            while (number >= 1)
+            // are set. Negative input is read as its unsigned bits, so -1 gives 32.
+            uint value = (uint)number;
+            while (value >= 1)
             {
-                bit = number % 2;
-                number = number / 2;
+                bit = (int)(value % 2);
+                value = value / 2;
                 if (bit == 1)
                     bitsSet++;
             }
@@ -195,15 +201,15 @@ namespace ToolsNUtils.AgLight.Maths
 
 
 
+        // One generator for all calls, so calls made close together don't repeat the same colours.
+        private static readonly Random rand = new Random();
+
         /// <summary>
         /// Returns an array of random RGB colors
         /// </summary>
         public static int[] RandomRGB()
         {
             int[] colors = new int[3];
-            // A new Random is created on every call, so calls made close together can return the
-            // same colours.
-            Random rand = new Random();
             colors[0] = rand.Next(0, 256);//R
             colors[1] = rand.Next(0, 256);//G
             colors[2] = rand.Next(0, 256);//B
@@ -229,7 +235,7 @@ namespace ToolsNUtils.AgLight.Maths
         {
             // Splits the decimal's string form at the point, e.g. 0.75 gives "0" and "75", which
             // becomes 75/100 and then 3/4.
-            string[] parts = val.ToString().Split(new char[] { '.' });
+            string[] parts = val.ToString(CultureInfo.InvariantCulture).Split(new char[] { '.' });
             if (parts.Length < 2)
                 return (val.ToString() + "/1");
             long b = 0;
@@ -238,7 +244,7 @@ namespace ToolsNUtils.AgLight.Maths
             long gcd;
             // Trailing zeros are removed so that 0.50 uses a denominator of 10, not 100.
             parts[1] = parts[1].TrimEnd(new char[] { '0' });
-            b = (int)Math.Pow(10.0, parts[1].Length);
+            b = (long)Math.Pow(10.0, parts[1].Length);
             n = (long)(val * b);
             d = b;
             gcd = NewGCD(n, d);

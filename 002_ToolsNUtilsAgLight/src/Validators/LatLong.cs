@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Text.RegularExpressions;
 
 namespace ToolsNUtils.AgLight.Validators
@@ -18,8 +19,8 @@ namespace ToolsNUtils.AgLight.Validators
 
             if (Regex.IsMatch(lat, expLat) && Regex.IsMatch(lng, expLong))
             {
-                double dlat = double.Parse(lat);
-                double dlng = double.Parse(lng);
+                double dlat = double.Parse(lat, CultureInfo.InvariantCulture);
+                double dlng = double.Parse(lng, CultureInfo.InvariantCulture);
                 // The pattern only limits the number of digits, so this step enforces the -90 to
                 // 90 and -180 to 180 ranges.
                 if (dlat >= -90 && dlat <= 90 && (dlng >= -180 && dlng <= 180))
