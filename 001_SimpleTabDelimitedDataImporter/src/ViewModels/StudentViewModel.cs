@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
+using System.Windows;
 
 namespace SimpleTabDelimitedDataImporter.ViewModels
 {
@@ -66,9 +67,11 @@ namespace SimpleTabDelimitedDataImporter.ViewModels
                 student.Id = Guid.NewGuid();
                 student.FirstName = flatColumnValues[Constants.FIRSTNAME][x];
                 student.LastName = flatColumnValues[Constants.LASTNAME][x];
-                // Parsing uses the current culture, and an unparseable date throws and aborts the
-                // whole import.
-                student.DateOfBirth = DateTime.Parse(flatColumnValues[Constants.DATEOFBIRTH][x]);
+                // Parsing uses the current culture; a blank or unparseable date leaves the default
+                // date, so the rest of the row is still imported.
+                DateTime dateOfBirth;
+                DateTime.TryParse(flatColumnValues[Constants.DATEOFBIRTH][x], out dateOfBirth);
+                student.DateOfBirth = dateOfBirth;
                 student.StudentCode = flatColumnValues[Constants.STUDENTCODE][x];
 
                 students.Add(student);
@@ -79,7 +82,11 @@ namespace SimpleTabDelimitedDataImporter.ViewModels
 
         private void svc_ImportStudentsCompleted(object sender, AsyncCompletedEventArgs e)
         {
-            // Reloads the full list after import, whether or not the call reported an error.
+            // Tells the user when the import failed, then reloads the full list either way.
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+            }
             GetStudents();
         }
 
@@ -93,8 +100,8 @@ namespace SimpleTabDelimitedDataImporter.ViewModels
 
         private void serviceClient_GetAllStudentsCompleted(object sender, GetAllStudentsCompletedEventArgs e)
         {
-            // A null result keeps the grid showing the previous list.
-            if(e.Result != null)
+            // A failed call or a null result keeps the grid showing the previous list.
+            if(e.Error == null && e.Result != null)
             {
                 Students = e.Result;
             }
