@@ -43,7 +43,7 @@ namespace ToolsNUtils.AgLight.Maths
         public static int LCM(int a, int b)
         {
             // Dividing before multiplying keeps the result from overflowing while it fits an int;
-            // when both inputs are zero, GCD returns 0, so the LCM is 0.
+            // two zeros return 0 at once, as their GCD is 0 and can't be divided by.
             if (a == 0 && b == 0)
             {
                 return 0;
